@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Agilent.TMFramework.DataVisualization;
-using Agilent.TMFramework.DataVisualization.DataBuilder;
-using Agilent.TMFramework.DataVisualization.InteractiveGraph;
 
 using Agilent.TMFramework.ResultsManagement;
 

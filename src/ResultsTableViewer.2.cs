@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Printing;
-using Excel;
-using Agilent.TMFramework;
 using Agilent.TMFramework.ResultsManagement;
 using Agilent.TMFramework.DataVisualization;
 
@@ -345,7 +343,7 @@ namespace Agilent.TMFramework.ResultsVisualization
 			this.m_resultsGrid.TabIndex = ((int)(resources.GetObject("m_resultsGrid.TabIndex")));
 			this.m_resultsGrid.Visible = ((bool)(resources.GetObject("m_resultsGrid.Visible")));
 			this.m_resultsGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ResultsGridKeyDown);
-			this.m_resultsGrid.ColumnSorted += new Agilent.TMFramework.DataVisualization.ColumnSortedEventHandler(this.ResultsGridColumnSorted);
+			this.m_resultsGrid.ColumnSorted += new ColumnSortedEventHandler(this.ResultsGridColumnSorted);
 			this.m_resultsGrid.CurrentColumnIndexChanged += new System.EventHandler(this.ResultsGridCurrentColumnIndexChanged);
 			this.m_resultsGrid.UseColumnValueChanged += new System.EventHandler(this.ResultsGridUseColumnCheckedChange);
 			this.m_resultsGrid.CurrentRowIndexChanged += new System.EventHandler(this.ResultsGridCurrentRowIndexChanged);

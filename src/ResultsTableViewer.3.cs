@@ -9,13 +9,10 @@ namespace Agilent.TMFramework.ResultsVisualization
 
 	using Agilent.TMFramework.ResultsManagement;
 	using Agilent.TMFramework.DataVisualization;
-	using Agilent.TMFramework.ResultsVisualization.Common;
-	using Agilent.TMFramework.ResultsVisualization.Analysis;
 
 	/// <summary>
     /// The ResultsTableViewer class is a user control that allows a user to view analysis results in a table.
     /// </summary>
-    [ToolboxBitmap(typeof(ResultsTableViewer))]
     public partial class ResultsTableViewer : UserControl
     {
         #region RealignControls()

@@ -1,18 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Agilent.TMFramework.Common.Controls;
 using System.ComponentModel;
 using Agilent.TMFramework.DataVisualization;
-using Agilent.TMFramework.InstrumentIO;
-using Agilent.TMFramework.TestStepInterfaceV2;
-using Agilent.TMFramework.OfficeInteropWrappers;
-using Agilent.TMFramework.ResultsManagement.Views;
-using Agilent.TMFramework.UtilityLibrary;
-using Agilent.TMFramework.UtilityLibrary.ServiceBroker;
 using Microsoft.Win32;
-using DataSetBrowser = Agilent.TMFramework.DataVisualization.DataSetBrowser;
-using DataSetBrowserOptions = Agilent.TMFramework.DataVisualization.DataSetBrowserOptions;
 
 namespace Agilent.TMFramework.ResultsVisualization
 {

@@ -15,12 +15,7 @@ using System.Collections.Generic;
 
 
 
-using Agilent.TMFramework;
-using Agilent.TMFramework.UI;
-using Agilent.TMFramework.XmlUtilities;
 using Agilent.TMFramework.ResultsManagement;
-using Agilent.TMFramework.ResultsVisualization.Excel;
-using Agilent.TMFramework.ResultsVisualization.SpecialDataEvaluators;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
