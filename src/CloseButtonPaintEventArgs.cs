@@ -54,4 +54,7 @@ namespace Agilent.TMFramework.ResultsVisualization
             }
         }
     }
+
+    /// <summary>Handles the PaintCloseButton event of the results grid.</summary>
+    internal delegate void PaintCloseButtonEventHandler(object sender, CloseButtonPaintEventArgs e);
 }

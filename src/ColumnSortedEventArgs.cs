@@ -39,4 +39,7 @@ namespace Agilent.TMFramework.ResultsVisualization
             }
         }
     }
+
+    /// <summary>Handles the ColumnSorted event of the results grid.</summary>
+    internal delegate void ColumnSortedEventHandler(object sender, ColumnSortedEventArgs e);
 }

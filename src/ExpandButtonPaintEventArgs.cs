@@ -80,4 +80,7 @@ namespace Agilent.TMFramework.ResultsVisualization
             }
         }
     }
+
+    /// <summary>Handles the PaintExpandButton event of the results grid.</summary>
+    internal delegate void PaintExpandButtonEventHandler(object sender, ExpandButtonPaintEventArgs e);
 }

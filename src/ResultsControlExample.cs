@@ -87,4 +87,9 @@ namespace Agilent.TMFramework.ResultsVisualization
 		#endregion
 	}
 
+
+	/// <summary>
+	/// Handles the UpdateResult event of a results control.
+	/// </summary>
+	public delegate void UpdateResultEventHandler(object sender, UpdateResultEventArgs e);
 }

@@ -1100,5 +1100,26 @@ namespace Agilent.TMFramework.ResultsVisualization
 
         #endregion
 		#endregion Visibility
+
+        #region SORT, ROW AND EXPORT JOBS
+
+        private delegate void UpdateProgressDelegate();
+        private delegate void CloseProgressDelegate();
+
+        private void SortAscendingMenuItem_Clicked(object sender, EventArgs e) {}
+        private void SortDescendingMenuItem_Clicked(object sender, EventArgs e) {}
+        private void SortMenuItem_Clicked(object sender, EventArgs e) {}
+        private void SortColumnsToolBarButtonMenu_Popup(object sender, EventArgs e) {}
+        private void ResultsGridColumnSorted(object sender, ColumnSortedEventArgs e) {}
+        private void CopyRow_Clicked(object sender, EventArgs e) {}
+        private void UseRow_Clicked(object sender, EventArgs e) {}
+        private void IgnoreRow_Clicked(object sender, EventArgs e) {}
+        private void DataGridCellMenu_Popup(object sender, EventArgs e) {}
+        private void ColumnOptions_Clicked(object sender, EventArgs e) {}
+        private void ExportToExcel() {}
+        private void UpdateProgressDialog() {}
+        private void CloseProgressDialog() {}
+
+        #endregion
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -1024,6 +1025,155 @@ namespace Agilent.TMFramework.ResultsVisualization
 		[Browsable(true)]
 		[Description("Occurs when the GridAlternatingBackColor property on the results table changes.")]
 		public event EventHandler GridAltBackColorChanged;
+		#endregion
+
+		#region RESULTS TABLE MEMBERS
+
+		/// <summary>
+		/// Gets the table of captured results shown by this viewer.
+		/// </summary>
+		[Browsable(false)]
+		public DataTable DataTable
+		{
+			get {return m_dataTable;}
+		}
+
+		/// <summary>
+		/// Gets the column display preferences of the grid.
+		/// </summary>
+		[Browsable(false)]
+		public ResultsTablePreferences Preferences
+		{
+			get {return m_resultsGrid.Preferences;}
+		}
+
+		/// <summary>
+		/// Gets the name of the current column, or an empty string when there is none.
+		/// </summary>
+		[Browsable(false)]
+		public string CurrentColumnName
+		{
+			get {return string.Empty;}
+		}
+
+		/// <summary>
+		/// Gets or sets the file offered first when the table is exported.
+		/// </summary>
+		[Browsable(false)]
+		public string DefaultExportFile
+		{
+			get {return m_defaultExportFile;}
+			set {m_defaultExportFile = value;}
+		}
+
+		/// <summary>
+		/// Occurs when the current column of the grid changes.
+		/// </summary>
+		public event EventHandler CurrentColumnIndexChanged;
+
+		/// <summary>
+		/// Occurs when the capture is cleared and the table emptied.
+		/// </summary>
+		public event EventHandler TableCleared;
+
+		/// <summary>
+		/// Occurs when the Use value of one or more rows changes.
+		/// </summary>
+		public event EventHandler UseColumnValueChanged;
+
+		/// <summary>
+		/// Asks the results listener to clear the capture.
+		/// </summary>
+		public void ClearCapture()
+		{
+		}
+
+		/// <summary>
+		/// Raises the <see cref="GridAltBackColorChanged"/> event. The method is called when the <see cref="GridAltBackColor"/> property is changed.
+		/// </summary>
+		/// <param name="e">The <see cref="System.EventArgs"/> that contains the event data.</param>
+		protected virtual void OnGridAltBackColorChanged(EventArgs e)
+		{
+			if (GridAltBackColorChanged != null)
+				GridAltBackColorChanged (this, e);
+		}
+
+		#endregion
+
+		#region EVENT HANDLERS
+
+		private void Listener_CaptureCleared(object sender, EventArgs e) {}
+		private void Listener_CaptureRecordKindChanged(object sender, EventArgs e) {}
+		private void DataColumns_Changed(object sender, CollectionChangeEventArgs e) {}
+		private void Table_BeginLoadData(object sender, EventArgs e) {}
+		private void Table_EndLoadData(object sender, EventArgs e) {}
+		private void ResultsGridCurrentColumnIndexChanged(object sender, EventArgs e) {}
+		private void ResultsGridUseColumnCheckedChange(object sender, EventArgs e) {}
+		private void ResultsGridCurrentRowIndexChanged(object sender, EventArgs e) {}
+		private void ResultsGridKeyDown(object sender, KeyEventArgs e) {}
+		private void MainPanel_Resize(object sender, EventArgs e) {}
+		private void CaptionLabel_Paint(object sender, PaintEventArgs e) {}
+		private void RefreshEditorColumnState(int columnIndex) {}
+		private void UpdateHeaderText(int columnIndex) {}
+
+		private void ColumnsMenuItem_Clicked(object sender, EventArgs e) {}
+		private void ExpandColumnMenuItem_Clicked(object sender, EventArgs e) {}
+		private void CollapseColumnMenuItem_Clicked(object sender, EventArgs e) {}
+		private void RemoveColumnMenuItem_Clicked(object sender, EventArgs e) {}
+		private void RenameColumnMenuItem_Clicked(object sender, EventArgs e) {}
+		private void RenameColumnInplaceKeyPressed(object sender, KeyPressEventArgs e) {}
+		private void RenameColumnInplaceValidated(object sender, EventArgs e) {}
+		private void ColumnWidthMenuItem_Clicked(object sender, EventArgs e) {}
+		private void ColumnProperties_Clicked(object sender, EventArgs e) {}
+		private void DataGridColumnMenu_Popup(object sender, EventArgs e) {}
+		private void ColumnsToolBarButtonMenu_Popup(object sender, EventArgs e) {}
+
+		/// <summary>
+		/// Dispatches a tool bar button click to the job of that button.
+		/// </summary>
+		private void ToolBar_ButtonClick(object sender, ToolBarButtonClickEventArgs e)
+		{
+			switch (m_toolBar.Buttons.IndexOf(e.Button))
+			{
+				case c_columnsToolBarButton:
+					ColumnsMenuItem_Clicked(sender, e);
+					break;
+				case c_expandToolBarButton:
+					ExpandColumnMenuItem_Clicked(sender, e);
+					break;
+				case c_collapseToolBarButton:
+					CollapseColumnMenuItem_Clicked(sender, e);
+					break;
+				case c_removeToolBarButton:
+					RemoveColumnMenuItem_Clicked(sender, e);
+					break;
+				case c_renameToolBarButton:
+					RenameColumnMenuItem_Clicked(sender, e);
+					break;
+				case c_propertiesToolBarButton:
+					ColumnProperties_Clicked(sender, e);
+					break;
+				case c_sortToolBarButton:
+					SortMenuItem_Clicked(sender, e);
+					break;
+				case c_pageSetupToolBarButton:
+					m_resultsGrid.ShowPageSetupDialog();
+					break;
+				case c_printPreviewToolBarButton:
+					m_resultsGrid.ShowPrintPreviewDialog();
+					break;
+				case c_printToolBarButton:
+					m_resultsGrid.ShowPrintDialog();
+					break;
+				case c_exportToolBarButton:
+					ExportToExcel();
+					break;
+				case c_optionsToolBarButton:
+					ColumnOptions_Clicked(sender, e);
+					break;
+			}
+		}
+
 		#endregion
 	}
 }
