@@ -426,6 +426,9 @@ namespace Agilent.TMFramework.ResultsVisualization
             // each button gets back its designer text.
             ClearToolBarText();
             RestoreToolBarText();
+
+            // The application's configuration file has the last word over the defaults above.
+            SetupPropertiesFromConfig();
         }
 
         /// <summary>
