@@ -1671,6 +1671,8 @@ namespace Agilent.TMFramework.ResultsVisualization
                 {
                     DataGridBoolColumn boolColumn = new DataGridBoolColumn();
                     boolColumn.AllowNull = false;
+                    // Only the grid's own code changes Use; Mono writes an editable check box's edit state back into the row.
+                    boolColumn.ReadOnly = true;
                     boolColumn.NullValue = null;
                     boolColumn.FalseValue = false;
                     boolColumn.TrueValue = true;

@@ -1,9 +1,11 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Agilent.TMFramework.DataVisualization;
+using Agilent.TMFramework.ResultsManagement;
 using Microsoft.Win32;
 
 namespace Agilent.TMFramework.ResultsVisualization
@@ -1053,7 +1055,14 @@ namespace Agilent.TMFramework.ResultsVisualization
 		[Browsable(false)]
 		public string CurrentColumnName
 		{
-			get {return string.Empty;}
+			get
+			{
+				string name = m_resultsGrid.GetColumnName(m_resultsGrid.CurrentColumnIndex);
+				if (name == null)
+					return string.Empty;
+
+				return name;
+			}
 		}
 
 		/// <summary>
@@ -1086,6 +1095,9 @@ namespace Agilent.TMFramework.ResultsVisualization
 		/// </summary>
 		public void ClearCapture()
 		{
+			// The listener empties the tables of every viewer and then raises CaptureCleared,
+			// which this viewer passes on as TableCleared.
+			m_listener.ClearCapture();
 		}
 
 		/// <summary>
@@ -1102,31 +1114,427 @@ namespace Agilent.TMFramework.ResultsVisualization
 
 		#region EVENT HANDLERS
 
-		private void Listener_CaptureCleared(object sender, EventArgs e) {}
-		private void Listener_CaptureRecordKindChanged(object sender, EventArgs e) {}
-		private void DataColumns_Changed(object sender, CollectionChangeEventArgs e) {}
-		private void Table_BeginLoadData(object sender, EventArgs e) {}
-		private void Table_EndLoadData(object sender, EventArgs e) {}
-		private void ResultsGridCurrentColumnIndexChanged(object sender, EventArgs e) {}
-		private void ResultsGridUseColumnCheckedChange(object sender, EventArgs e) {}
-		private void ResultsGridCurrentRowIndexChanged(object sender, EventArgs e) {}
-		private void ResultsGridKeyDown(object sender, KeyEventArgs e) {}
-		private void MainPanel_Resize(object sender, EventArgs e) {}
-		private void CaptionLabel_Paint(object sender, PaintEventArgs e) {}
-		private void RefreshEditorColumnState(int columnIndex) {}
-		private void UpdateHeaderText(int columnIndex) {}
+		/// <summary>
+		/// Passes the cleared capture on as TableCleared. The listener raises it on the thread
+		/// that cleared the capture, so the event is moved to the thread of the viewer.
+		/// </summary>
+		private void Listener_CaptureCleared(object sender, EventArgs e)
+		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new EventHandler(Listener_CaptureCleared), new object[] {sender, e});
+				return;
+			}
 
-		private void ColumnsMenuItem_Clicked(object sender, EventArgs e) {}
-		private void ExpandColumnMenuItem_Clicked(object sender, EventArgs e) {}
-		private void CollapseColumnMenuItem_Clicked(object sender, EventArgs e) {}
-		private void RemoveColumnMenuItem_Clicked(object sender, EventArgs e) {}
-		private void RenameColumnMenuItem_Clicked(object sender, EventArgs e) {}
-		private void RenameColumnInplaceKeyPressed(object sender, KeyPressEventArgs e) {}
-		private void RenameColumnInplaceValidated(object sender, EventArgs e) {}
-		private void ColumnWidthMenuItem_Clicked(object sender, EventArgs e) {}
-		private void ColumnProperties_Clicked(object sender, EventArgs e) {}
-		private void DataGridColumnMenu_Popup(object sender, EventArgs e) {}
-		private void ColumnsToolBarButtonMenu_Popup(object sender, EventArgs e) {}
+			RefreshEditorColumnState(m_resultsGrid.CurrentColumnIndex);
+
+			if (TableCleared != null)
+				TableCleared(this, e);
+		}
+
+		/// <summary>
+		/// The kinds of records captured changed, and with them the columns that can come.
+		/// </summary>
+		private void Listener_CaptureRecordKindChanged(object sender, EventArgs e)
+		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new EventHandler(Listener_CaptureRecordKindChanged), new object[] {sender, e});
+				return;
+			}
+
+			RefreshEditorColumnState(m_resultsGrid.CurrentColumnIndex);
+		}
+
+		/// <summary>
+		/// A column came into the table (the grid shows it by its own handler). During a bulk load
+		/// the state is refreshed once at its end.
+		/// </summary>
+		private void DataColumns_Changed(object sender, CollectionChangeEventArgs e)
+		{
+			if (m_loading)
+				return;
+
+			if (InvokeRequired)
+			{
+				BeginInvoke(new CollectionChangeEventHandler(DataColumns_Changed), new object[] {sender, e});
+				return;
+			}
+
+			RefreshEditorColumnState(m_resultsGrid.CurrentColumnIndex);
+		}
+
+		private void Table_BeginLoadData(object sender, EventArgs e)
+		{
+			m_loading = true;
+		}
+
+		private void Table_EndLoadData(object sender, EventArgs e)
+		{
+			m_loading = false;
+			RefreshEditorColumnState(m_resultsGrid.CurrentColumnIndex);
+			UpdateHeaderText(m_resultsGrid.CurrentColumnIndex);
+		}
+
+		private void ResultsGridCurrentColumnIndexChanged(object sender, EventArgs e)
+		{
+			RefreshEditorColumnState(m_resultsGrid.CurrentColumnIndex);
+			UpdateHeaderText(m_resultsGrid.CurrentColumnIndex);
+
+			if (CurrentColumnIndexChanged != null)
+				CurrentColumnIndexChanged(this, e);
+		}
+
+		private void ResultsGridUseColumnCheckedChange(object sender, EventArgs e)
+		{
+			if (UseColumnValueChanged != null)
+				UseColumnValueChanged(this, e);
+		}
+
+		private void ResultsGridCurrentRowIndexChanged(object sender, EventArgs e)
+		{
+			if (m_loading)
+				return;
+
+			RefreshEditorColumnState(m_resultsGrid.CurrentColumnIndex);
+		}
+
+		/// <summary>
+		/// F2 renames the current column in place.
+		/// </summary>
+		private void ResultsGridKeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.F2)
+			{
+				RenameColumnMenuItem_Clicked(sender, e);
+				e.Handled = true;
+			}
+		}
+
+		private void MainPanel_Resize(object sender, EventArgs e)
+		{
+			RealignControls();
+		}
+
+		/// <summary>
+		/// Draws the fixed single border of the caption in the caption border colour; the label
+		/// draws the other border styles itself.
+		/// </summary>
+		private void CaptionLabel_Paint(object sender, PaintEventArgs e)
+		{
+			if (m_captionBorderStyle == BorderStyle.FixedSingle)
+				ControlPaint.DrawBorder(e.Graphics, m_captionLabel.ClientRectangle, m_captionBorderColor, ButtonBorderStyle.Solid);
+		}
+
+		/// <summary>
+		/// Enables the column tool bar buttons by what the column at columnIndex allows, and keeps
+		/// in the m_lastCan fields what the table as a whole allows.
+		/// </summary>
+		private void RefreshEditorColumnState(int columnIndex)
+		{
+			m_lastCanCopy = m_resultsGrid.CanCopy;
+			// The Use column alone leaves nothing to choose.
+			m_lastCanDialogColumns = m_dataTable != null && m_dataTable.Columns.Count > 1;
+			m_lastCanSort = m_resultsGrid.ColumnCount > 0;
+
+			m_columnsToolBarButton.Enabled = m_lastCanDialogColumns;
+			m_expandToolBarButton.Enabled = m_resultsGrid.CanExpandColumn(columnIndex);
+			m_collapseToolBarButton.Enabled = m_resultsGrid.CanCollapseColumn(columnIndex);
+			m_removeToolBarButton.Enabled = m_resultsGrid.CanRemoveColumn(columnIndex);
+			m_renameToolBarButton.Enabled = columnIndex >= 0;
+			// Properties show a column again with its new settings, which the Use column cannot.
+			m_propertiesToolBarButton.Enabled = m_resultsGrid.CanRemoveColumn(columnIndex);
+			m_sortColumnsToolBarButton.Enabled = m_lastCanSort;
+		}
+
+		/// <summary>
+		/// Shows the caption text in the caption, followed by the caption of the column at
+		/// columnIndex when there is one.
+		/// </summary>
+		private void UpdateHeaderText(int columnIndex)
+		{
+			string columnCaption = m_resultsGrid.GetCaptionName(columnIndex);
+			if (columnCaption == null || columnCaption.Length == 0)
+				m_captionLabel.Text = m_captionText;
+			else
+				m_captionLabel.Text = m_captionText + " - " + columnCaption;
+		}
+
+		/// <summary>
+		/// Makes the column at index current anew, so that the grid and the viewer take in what
+		/// the column there now allows even when the index stays the same.
+		/// </summary>
+		private void SelectColumn(int index)
+		{
+			m_resultsGrid.CurrentColumnIndex = c_columnHeaderRow;
+			m_resultsGrid.CurrentColumnIndex = index;
+		}
+
+		/// <summary>
+		/// Gives the grid its data anew after columns were put in: Mono binds the grid's columns,
+		/// and draws them, only when the grid gets its data (or the table a field).
+		/// </summary>
+		private void BindColumns()
+		{
+			m_resultsGrid.DataSource = null;
+			m_resultsGrid.DataSource = m_dataView;
+		}
+
+		/// <summary>
+		/// Gets the preference of a column as the column stands now: a new one when it has none.
+		/// The grid takes it when it is put back into the preferences.
+		/// </summary>
+		private ResultsTablePreference GetPreference(string name)
+		{
+			ResultsDataColumn dataColumn = m_resultsGrid.FindDataColumn(name);
+			ResultsTablePreference preference = m_resultsGrid.Preferences[name];
+			if (preference == null)
+			{
+				preference = new ResultsTablePreference();
+				preference.Name = name;
+				preference.Alignment = dataColumn.Alignment;
+				preference.Format = dataColumn.Format;
+			}
+
+			// Renaming and resizing in the grid change the column, not its preference.
+			preference.Caption = dataColumn.Caption;
+			preference.Width = dataColumn.Width;
+			preference.Visible = m_resultsGrid.FindColumnIndex(name) != -1;
+			return preference;
+		}
+
+		/// <summary>
+		/// Lets the user choose the columns shown and their order, then shows them so after the
+		/// Use column, which always stays first.
+		/// </summary>
+		private void ColumnsMenuItem_Clicked(object sender, EventArgs e)
+		{
+			ArrayList visible = new ArrayList();
+			for (int index = 0; index < m_resultsGrid.ColumnCount; index++)
+			{
+				string name = m_resultsGrid.GetColumnName(index);
+				if (name != c_useColumn)
+					visible.Add(GetPreference(name));
+			}
+
+			// The dialog puts removed columns back in name order.
+			ArrayList names = new ArrayList();
+			foreach (DataColumn dataColumn in m_dataTable.Columns)
+			{
+				if (dataColumn.ColumnName != c_useColumn && m_resultsGrid.FindColumnIndex(dataColumn.ColumnName) == -1)
+					names.Add(dataColumn.ColumnName);
+			}
+			names.Sort();
+
+			ArrayList available = new ArrayList();
+			foreach (string name in names)
+				available.Add(GetPreference(name));
+
+			using (ResultsTableColumnsDialog dialog = new ResultsTableColumnsDialog(this, available, visible))
+			{
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+					return;
+			}
+
+			foreach (ResultsTablePreference preference in available)
+			{
+				preference.Visible = false;
+				m_resultsGrid.Preferences[preference.Name] = preference;
+			}
+
+			// Each shown preference put back appends its column.
+			m_resultsGrid.ClearColumns();
+			foreach (ResultsTablePreference preference in visible)
+			{
+				preference.Visible = true;
+				m_resultsGrid.Preferences[preference.Name] = preference;
+			}
+
+			RefreshEditorColumnState(m_resultsGrid.CurrentColumnIndex);
+		}
+
+		private void ExpandColumnMenuItem_Clicked(object sender, EventArgs e)
+		{
+			int index = m_resultsGrid.CurrentColumnIndex;
+			if (!m_resultsGrid.CanExpandColumn(index))
+				return;
+
+			index = m_resultsGrid.ExpandColumn(index);
+			BindColumns();
+			SelectColumn(index);
+		}
+
+		private void CollapseColumnMenuItem_Clicked(object sender, EventArgs e)
+		{
+			int index = m_resultsGrid.CurrentColumnIndex;
+			if (!m_resultsGrid.CanCollapseColumn(index))
+				return;
+
+			index = m_resultsGrid.CollapseColumn(index);
+			BindColumns();
+			SelectColumn(index);
+		}
+
+		/// <summary>
+		/// Removes the current column; the one that takes its place becomes current, or the new
+		/// last one.
+		/// </summary>
+		private void RemoveColumnMenuItem_Clicked(object sender, EventArgs e)
+		{
+			int index = m_resultsGrid.CurrentColumnIndex;
+			if (!m_resultsGrid.CanRemoveColumn(index))
+				return;
+
+			m_resultsGrid.RemoveColumn(index);
+
+			if (index == m_resultsGrid.ColumnCount)
+				index--;
+
+			SelectColumn(index);
+		}
+
+		/// <summary>
+		/// Opens the rename text box over the header of the current column; it remembers the
+		/// column by name.
+		/// </summary>
+		private void RenameColumnMenuItem_Clicked(object sender, EventArgs e)
+		{
+			int index = m_resultsGrid.CurrentColumnIndex;
+			Rectangle bounds = m_resultsGrid.GetCurrentColumnHeaderBounds();
+			if (index < 0 || bounds.IsEmpty)
+				return;
+
+			// The text box and the grid share the panel.
+			bounds.Offset(m_resultsGrid.Location);
+			m_renameTextBox.Bounds = bounds;
+			m_renameTextBox.Tag = m_resultsGrid.GetColumnName(index);
+			m_renameTextBox.Text = m_resultsGrid.GetCaptionName(index);
+			m_renameTextBox.Visible = true;
+			m_renameTextBox.BringToFront();
+			m_renameTextBox.Focus();
+			m_renameTextBox.SelectAll();
+		}
+
+		/// <summary>
+		/// Enter keeps the new caption and Escape drops it; both give the focus back to the grid.
+		/// </summary>
+		private void RenameColumnInplaceKeyPressed(object sender, KeyPressEventArgs e)
+		{
+			if (e.KeyChar != (char)Keys.Return && e.KeyChar != (char)Keys.Escape)
+				return;
+
+			e.Handled = true;
+			EndRenameColumn(e.KeyChar == (char)Keys.Return);
+			m_resultsGrid.Focus();
+		}
+
+		/// <summary>
+		/// Leaving the rename text box keeps the new caption.
+		/// </summary>
+		private void RenameColumnInplaceValidated(object sender, EventArgs e)
+		{
+			EndRenameColumn(true);
+		}
+
+		/// <summary>
+		/// Ends the rename in place. Hiding the focused text box makes it leave and validate once
+		/// more, so m_doubleLeaveProblem turns that second end away.
+		/// </summary>
+		private void EndRenameColumn(bool keep)
+		{
+			if (m_doubleLeaveProblem || !m_renameTextBox.Visible)
+				return;
+
+			m_doubleLeaveProblem = c_doubleLeaveProblem;
+			try
+			{
+				int index = m_resultsGrid.FindColumnIndex((string)m_renameTextBox.Tag);
+				if (keep && index != -1)
+				{
+					m_resultsGrid.SetCaptionName(index, m_renameTextBox.Text);
+					UpdateHeaderText(m_resultsGrid.CurrentColumnIndex);
+				}
+
+				m_renameTextBox.Visible = false;
+			}
+			finally
+			{
+				m_doubleLeaveProblem = false;
+			}
+		}
+
+		/// <summary>
+		/// Asks for the width of the current column in characters of the header font.
+		/// </summary>
+		private void ColumnWidthMenuItem_Clicked(object sender, EventArgs e)
+		{
+			int index = m_resultsGrid.CurrentColumnIndex;
+			if (index < 0)
+				return;
+
+			using (ResultsTableColumnWidthDialog dialog = new ResultsTableColumnWidthDialog(m_resultsGrid.GetColumnWidth(index), m_resultsGrid.HeaderFont))
+			{
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					m_resultsGrid.SetColumnWidth(index, dialog.ColumnWidth);
+			}
+		}
+
+		/// <summary>
+		/// Edits the preference of the current column and shows the column again with it.
+		/// </summary>
+		private void ColumnProperties_Clicked(object sender, EventArgs e)
+		{
+			int index = m_resultsGrid.CurrentColumnIndex;
+			if (!m_resultsGrid.CanRemoveColumn(index))
+				return;
+
+			ResultsTablePreference preference = GetPreference(m_resultsGrid.GetColumnName(index));
+			if (preference.ShowDialog(this) != DialogResult.OK)
+				return;
+
+			m_resultsGrid.Preferences[preference.Name] = preference;
+			SelectColumn(index);
+		}
+
+		/// <summary>
+		/// Enables the header menu items by what the current column allows.
+		/// </summary>
+		private void DataGridColumnMenu_Popup(object sender, EventArgs e)
+		{
+			int index = m_resultsGrid.CurrentColumnIndex;
+			RefreshEditorColumnState(index);
+
+			m_columnSortAscendingMenuItem.Enabled = index >= 0;
+			m_columnSortDescendingMenuItem.Enabled = index >= 0;
+			m_columnSortMenuItem.Enabled = m_lastCanSort;
+			m_columnExpandMenuItem.Enabled = m_expandToolBarButton.Enabled;
+			m_columnCollapseMenuItem.Enabled = m_collapseToolBarButton.Enabled;
+			m_columnRemoveMenuItem.Enabled = m_removeToolBarButton.Enabled;
+			m_columnsMenuItem.Enabled = m_lastCanDialogColumns;
+			m_columnWidthMenuItem.Enabled = index >= 0;
+			m_columnRenameMenuItem.Enabled = m_renameToolBarButton.Enabled;
+			m_columnPropertiesMenuItem.Enabled = m_propertiesToolBarButton.Enabled;
+		}
+
+		/// <summary>
+		/// The columns button's drop-down holds the column jobs of the header menu, copied afresh
+		/// with the state the current column gives them.
+		/// </summary>
+		private void ColumnsToolBarButtonMenu_Popup(object sender, EventArgs e)
+		{
+			DataGridColumnMenu_Popup(sender, e);
+
+			m_columnsToolBarButtonMenu.MenuItems.Clear();
+			m_columnsToolBarButtonMenu.MenuItems.AddRange(new MenuItem[] {
+																		   m_columnExpandMenuItem.CloneMenu(),
+																		   m_columnCollapseMenuItem.CloneMenu(),
+																		   m_columnRemoveMenuItem.CloneMenu(),
+																		   m_columnsMenuItem.CloneMenu(),
+																		   new MenuItem("-"),
+																		   m_columnWidthMenuItem.CloneMenu(),
+																		   m_columnRenameMenuItem.CloneMenu(),
+																		   m_columnPropertiesMenuItem.CloneMenu()});
+		}
 
 		/// <summary>
 		/// Dispatches a tool bar button click to the job of that button.
