@@ -9,6 +9,7 @@ namespace Agilent.TMFramework.ResultsVisualization
 
 	using Agilent.TMFramework.ResultsManagement;
 	using Agilent.TMFramework.DataVisualization;
+	using Excel = Microsoft.Office.Interop.Excel;
 
 	/// <summary>
     /// The ResultsTableViewer class is a user control that allows a user to view analysis results in a table.
@@ -1106,19 +1107,274 @@ namespace Agilent.TMFramework.ResultsVisualization
         private delegate void UpdateProgressDelegate();
         private delegate void CloseProgressDelegate();
 
-        private void SortAscendingMenuItem_Clicked(object sender, EventArgs e) {}
-        private void SortDescendingMenuItem_Clicked(object sender, EventArgs e) {}
-        private void SortMenuItem_Clicked(object sender, EventArgs e) {}
-        private void SortColumnsToolBarButtonMenu_Popup(object sender, EventArgs e) {}
-        private void ResultsGridColumnSorted(object sender, ColumnSortedEventArgs e) {}
-        private void CopyRow_Clicked(object sender, EventArgs e) {}
-        private void UseRow_Clicked(object sender, EventArgs e) {}
-        private void IgnoreRow_Clicked(object sender, EventArgs e) {}
-        private void DataGridCellMenu_Popup(object sender, EventArgs e) {}
-        private void ColumnOptions_Clicked(object sender, EventArgs e) {}
-        private void ExportToExcel() {}
-        private void UpdateProgressDialog() {}
-        private void CloseProgressDialog() {}
+        /// <summary>
+        /// Sorts the rows ascending by the current column, ahead of the columns sorted before.
+        /// </summary>
+        private void SortAscendingMenuItem_Clicked(object sender, EventArgs e)
+        {
+            m_sorter.Sort(m_resultsGrid.CurrentColumnIndex, true);
+        }
+
+        /// <summary>
+        /// Sorts the rows descending by the current column, ahead of the columns sorted before.
+        /// </summary>
+        private void SortDescendingMenuItem_Clicked(object sender, EventArgs e)
+        {
+            m_sorter.Sort(m_resultsGrid.CurrentColumnIndex, false);
+        }
+
+        /// <summary>
+        /// Lets the user choose the columns to sort by, up to MaximumSort of them.
+        /// </summary>
+        private void SortMenuItem_Clicked(object sender, EventArgs e)
+        {
+            m_sorter.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Offers the ascending and descending sorts only where they would change the sort.
+        /// </summary>
+        private void SortColumnsToolBarButtonMenu_Popup(object sender, EventArgs e)
+        {
+            m_sortAscendingMenuItem.Enabled = m_sorter.CanSortColumn(m_resultsGrid.CurrentColumnIndex, true);
+            m_sortDescendingMenuItem.Enabled = m_sorter.CanSortColumn(m_resultsGrid.CurrentColumnIndex, false);
+        }
+
+        /// <summary>
+        /// The grid has sorted the rows on a header click; the sorter takes the same order so that
+        /// the later sorts and the sort dialog start from it.
+        /// </summary>
+        private void ResultsGridColumnSorted(object sender, ColumnSortedEventArgs e)
+        {
+            m_sorter.ColumnClickSort(e.ColumnName, e.Ascending);
+        }
+
+        /// <summary>
+        /// Copies the selected rows to the clipboard as tab-separated text.
+        /// </summary>
+        private void CopyRow_Clicked(object sender, EventArgs e)
+        {
+            m_resultsGrid.Copy();
+        }
+
+        /// <summary>
+        /// Marks the selected rows as used; the grid then raises UseColumnValueChanged.
+        /// </summary>
+        private void UseRow_Clicked(object sender, EventArgs e)
+        {
+            m_resultsGrid.CheckUseOnSelectedRows();
+        }
+
+        /// <summary>
+        /// Marks the selected rows as not used; the grid then raises UseColumnValueChanged.
+        /// </summary>
+        private void IgnoreRow_Clicked(object sender, EventArgs e)
+        {
+            m_resultsGrid.UncheckUseOnSelectedRows();
+        }
+
+        /// <summary>
+        /// Offers copy, use and ignore only where the selected rows allow them.
+        /// </summary>
+        private void DataGridCellMenu_Popup(object sender, EventArgs e)
+        {
+            m_rowCopyMenuItem.Enabled = m_resultsGrid.CanCopy;
+            m_rowUseMenuItem.Enabled = m_resultsGrid.CanCheckUseOnSelectedRows;
+            m_rowIgnoreMenuItem.Enabled = m_resultsGrid.CanUncheckUseOnSelectedRows;
+        }
+
+        /// <summary>
+        /// Shows the options dialog with the viewer's settings and applies them on OK.
+        /// </summary>
+        private void ColumnOptions_Clicked(object sender, EventArgs e)
+        {
+            ResultsTableOptionsDialog dialog = new ResultsTableOptionsDialog();
+            dialog.ShowToolBar = ToolBarVisible;
+            dialog.ToolBarColumnsButtonVisible = ToolBarColumnsButtonVisible;
+            dialog.ToolBarExpandButtonVisible = ToolBarExpandButtonVisible;
+            dialog.ToolBarCollapseButtonVisible = ToolBarCollapseButtonVisible;
+            dialog.ToolBarRemoveButtonVisible = ToolBarRemoveButtonVisible;
+            dialog.ToolBarRenameButtonVisible = ToolBarRenameButtonVisible;
+            dialog.ToolBarPropertiesButtonVisible = ToolBarPropertiesButtonVisible;
+            dialog.ToolBarSortButtonVisible = ToolBarSortButtonVisible;
+            dialog.MaximumSort = MaximumSort;
+            dialog.ToolBarExportButtonVisible = ToolBarExportButtonVisible;
+            dialog.ToolBarPageSetupButtonVisible = ToolBarPageSetupButtonVisible;
+            dialog.ToolBarPrintButtonVisible = ToolBarPrintButtonVisible;
+            dialog.ToolBarPrintPreviewButtonVisible = ToolBarPrintPreviewButtonVisible;
+            dialog.ToolBarOptionsButtonVisible = ToolBarOptionsButtonVisible;
+            dialog.ShowToolBarText = ShowToolBarText;
+            dialog.ShowToolTips = ShowToolTips;
+            dialog.HeaderClickSorting = HeaderClickSorting;
+            dialog.HeaderExpandButtonVisible = HeaderExpandButtonVisible;
+            dialog.HeaderRemoveButtonVisible = HeaderRemoveButtonVisible;
+            dialog.GridForeColor = GridForeColor;
+            dialog.GridBackColor = GridBackColor;
+            dialog.BackgroundColor = GridBackgroundColor;
+            dialog.GridAltBackColor = GridAltBackColor;
+
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+                ApplyOptions(dialog);
+
+            dialog.Dispose();
+        }
+
+        /// <summary>
+        /// Takes the settings of an options dialog closed with OK.
+        /// </summary>
+        internal void ApplyOptions(ResultsTableOptionsDialog dialog)
+        {
+            ToolBarVisible = dialog.ShowToolBar;
+            ToolBarColumnsButtonVisible = dialog.ToolBarColumnsButtonVisible;
+            ToolBarExpandButtonVisible = dialog.ToolBarExpandButtonVisible;
+            ToolBarCollapseButtonVisible = dialog.ToolBarCollapseButtonVisible;
+            ToolBarRemoveButtonVisible = dialog.ToolBarRemoveButtonVisible;
+            ToolBarRenameButtonVisible = dialog.ToolBarRenameButtonVisible;
+            ToolBarPropertiesButtonVisible = dialog.ToolBarPropertiesButtonVisible;
+            ToolBarSortButtonVisible = dialog.ToolBarSortButtonVisible;
+            MaximumSort = dialog.MaximumSort;
+            ToolBarExportButtonVisible = dialog.ToolBarExportButtonVisible;
+            ToolBarPageSetupButtonVisible = dialog.ToolBarPageSetupButtonVisible;
+            ToolBarPrintButtonVisible = dialog.ToolBarPrintButtonVisible;
+            ToolBarPrintPreviewButtonVisible = dialog.ToolBarPrintPreviewButtonVisible;
+            ToolBarOptionsButtonVisible = dialog.ToolBarOptionsButtonVisible;
+            ShowToolBarText = dialog.ShowToolBarText;
+            ShowToolTips = dialog.ShowToolTips;
+            HeaderClickSorting = dialog.HeaderClickSorting;
+            HeaderExpandButtonVisible = dialog.HeaderExpandButtonVisible;
+            HeaderRemoveButtonVisible = dialog.HeaderRemoveButtonVisible;
+            GridForeColor = dialog.GridForeColor;
+            GridBackColor = dialog.GridBackColor;
+            GridBackgroundColor = dialog.BackgroundColor;
+            GridAltBackColor = dialog.GridAltBackColor;
+        }
+
+        /// <summary>
+        /// Asks for the file and exports the table to it.
+        /// </summary>
+        private void ExportToExcel()
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.FileName = m_defaultExportFile;
+            dialog.InitialDirectory = m_defaultExportDirectory;
+
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                m_defaultExportFile = System.IO.Path.GetFileName(dialog.FileName);
+                m_defaultExportDirectory = System.IO.Path.GetDirectoryName(dialog.FileName);
+                ExportToExcel(dialog.FileName);
+            }
+
+            dialog.Dispose();
+        }
+
+        /// <summary>
+        /// Writes the table to an Excel workbook saved as the file: the worksheet is filled on a
+        /// thread of its own while the progress dialog shows, and the workbook is saved unless
+        /// the export was cancelled.
+        /// </summary>
+        internal void ExportToExcel(string fileName)
+        {
+            Excel.Application excel = new Excel.Application();
+            Excel.Workbook workbook = excel.Workbooks.Add(Type.Missing);
+            m_worksheet = workbook.ActiveSheet;
+
+            int rowCount = m_resultsGrid.RowCount;
+            m_progressDialog = new ResultsTableProgressDialog(0, rowCount);
+            System.Threading.Thread thread = new System.Threading.Thread(delegate() { WriteWorksheet(rowCount); });
+            thread.Start();
+            DialogResult result = m_progressDialog.ShowDialog(this);
+            thread.Join();
+
+            if (result == DialogResult.OK)
+                workbook.SaveAs(fileName);
+            excel.Quit();
+
+            m_progressDialog.Dispose();
+            m_progressDialog = null;
+            m_worksheet = null;
+        }
+
+        /// <summary>
+        /// Fills m_worksheet: the column captions when m_includeHeaders, then one line per row of
+        /// the first rowCount (only rows in use when m_exportOnlyMarkedAsUse), texts cut at
+        /// c_maxTextSaveForExcel. Runs on the export thread, so it reaches the progress dialog
+        /// only through BeginInvoke; rows captured meanwhile are not exported.
+        /// </summary>
+        private void WriteWorksheet(int rowCount)
+        {
+            Excel.Worksheet worksheet = (Excel.Worksheet)m_worksheet;
+            int line = 1;
+
+            if (m_includeHeaders)
+            {
+                for (int column = 1; column < m_resultsGrid.ColumnCount; column++)
+                    ((Excel.Range)worksheet.Cells[line, column]).Value2 = m_resultsGrid.GetCaptionName(column);
+                line++;
+            }
+
+            for (int row = 0; row < rowCount && m_progressDialog.DialogResult != DialogResult.Cancel; row++)
+            {
+                object[] values = m_resultsGrid.GetRowValues(row, c_maxTextSaveForExcel, m_exportOnlyMarkedAsUse);
+                if (values != null)
+                {
+                    for (int column = 0; column < values.Length; column++)
+                        ((Excel.Range)worksheet.Cells[line, column + 1]).Value2 = values[column];
+                    line++;
+                }
+                BeginInvoke(m_updateProgressDelegate);
+            }
+
+            BeginInvoke(m_closeProgressDelegate);
+        }
+
+        /// <summary>
+        /// Moves the progress bar on by one row.
+        /// </summary>
+        private void UpdateProgressDialog()
+        {
+            if (m_progressDialog != null)
+                m_progressDialog.Value++;
+        }
+
+        /// <summary>
+        /// Ends the progress dialog when the worksheet is written.
+        /// </summary>
+        private void CloseProgressDialog()
+        {
+            if (m_progressDialog != null)
+                m_progressDialog.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// Indicates the foreground color of the grid cells.
+        /// </summary>
+        [Category("Color")]
+        [Browsable(true)]
+        [Description("Indicates the foreground color of the grid cells.")]
+        [DefaultValue(typeof(Color), "WindowText")]
+        public Color GridForeColor
+        {
+            get {return m_resultsGrid.ForeColor;}
+            set
+            {
+                m_resultsGrid.ForeColor = value;
+                m_resultsGrid.RefreshTable();
+            }
+        }
+
+        /// <summary>
+        /// Indicates the color of the grid area not covered by rows.
+        /// </summary>
+        [Category("Color")]
+        [Browsable(true)]
+        [Description("Indicates the color of the grid area not covered by rows.")]
+        [DefaultValue(typeof(Color), "AppWorkspace")]
+        public Color GridBackgroundColor
+        {
+            get {return m_resultsGrid.BackgroundColor;}
+            set {m_resultsGrid.BackgroundColor = value;}
+        }
 
         #endregion
     }
