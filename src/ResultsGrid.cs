@@ -2121,9 +2121,9 @@ namespace Agilent.TMFramework.ResultsVisualization
             DataSource = m_dataView;
 
             // After reattaching, the current row is selected again so the highlight survives the
-            // reload.
+            // reload (once the grid has its handle: Mono sets no current cell before).
             int currentRow = CurrentRowIndex;
-            if (currentRow >= 0)
+            if (currentRow >= 0 && IsHandleCreated)
             {
                 Select(currentRow);
                 CurrentCell = new DataGridCell(currentRow, CurrentColumnIndex);

@@ -229,7 +229,7 @@ namespace Agilent.TMFramework.ResultsManagement
                 tables = m_tables.ToArray();
             }
             foreach (ResultsTable table in tables)
-                Run(table, new TableHandler(Append), record, false);
+                Run(table, new TableHandler(Add), record, false);
         }
 
         /// <summary>
@@ -255,6 +255,18 @@ namespace Agilent.TMFramework.ResultsManagement
             foreach (Record record in (object[])records)
                 Append(table, record);
             table.OnEndLoadResults();
+        }
+
+        /// <summary>
+        /// Appends a logged record. The first row of an empty table comes as a load of one record,
+        /// so a grid bound to the table takes the row in when it is bound anew.
+        /// </summary>
+        private void Add(ResultsTable table, object record)
+        {
+            if (table.Rows.Count == 0 && ((Record)record).Generation == m_generation)
+                Replay(table, new object[] { record });
+            else
+                Append(table, record);
         }
 
         private void Clear(ResultsTable table, object arg)
@@ -307,10 +319,10 @@ namespace Agilent.TMFramework.ResultsManagement
             m_owner = owner;
         }
 
-        /// <summary>Raised on the owner's thread before a bulk load of rows.</summary>
+        /// <summary>Raised on the owner's thread before a bulk load of rows, or of the first row.</summary>
         public event EventHandler BeginLoadResults;
 
-        /// <summary>Raised on the owner's thread after a bulk load of rows.</summary>
+        /// <summary>Raised on the owner's thread after a bulk load of rows, or of the first row.</summary>
         public event EventHandler EndLoadResults;
 
         internal string FieldSeparator

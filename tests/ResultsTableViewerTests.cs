@@ -32,6 +32,19 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 		}
 
 		[Fact]
+		public void ShowsTheFirstRecordOfAnEmptyTable()
+		{
+			ResultsTableViewer viewer = new ResultsTableViewer();
+			using (Form form = TestHost.Show(viewer))
+			{
+				viewer.ClearCapture();
+				Results.Log("Power", 2.5);
+				Assert.True(TestHost.Pump(() => viewer.DataTable.Rows.Count == 1));
+				Assert.Equal(1, viewer.ResultsGrid.VisibleRowCount);
+			}
+		}
+
+		[Fact]
 		public void ExpandsCollapsesAndRemovesOnlyTheColumnsThatAllowIt()
 		{
 			ResultsTableViewer viewer = new ResultsTableViewer();
@@ -192,9 +205,7 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 		}
 
 		/// <summary>
-		/// Logs records with limits and waits for their columns; returns the viewer's grid. (Two records: Mono's
-		/// DataGrid takes the first row into an empty table only with the next change, and throws when it loses
-		/// the focus before that.)
+		/// Logs records with limits and waits for their columns; returns the viewer's grid.
 		/// </summary>
 		private static ResultsGrid ShowLimits(ResultsTableViewer viewer)
 		{
