@@ -317,8 +317,9 @@ namespace Agilent.TMFramework.ResultsVisualization
         /// <summary>
         /// Creates the hidden table dialog that owns the private viewer. The dialog is shown once
         /// at zero size with no taskbar entry and hidden again so its window and child controls
-        /// exist before any rows arrive; the real size and taskbar flag are then restored for later
-        /// Show calls.
+        /// exist before any rows arrive; the taskbar flag is restored before hiding (changing it
+        /// recreates the window, which Mono shows again if the form is hidden) and the real size
+        /// after, for later Show calls.
         /// </summary>
         private void SetupPrivateTableViewer()
         {
@@ -329,9 +330,9 @@ namespace Agilent.TMFramework.ResultsVisualization
             Size originalSize = this.m_tableDialog.Size;
             this.m_tableDialog.Size = new Size(0, 0);
             this.m_tableDialog.Show();
+            this.m_tableDialog.ShowInTaskbar = true;
             this.m_tableDialog.Hide();
             this.m_tableDialog.Size = originalSize;
-            this.m_tableDialog.ShowInTaskbar = true;
         }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
