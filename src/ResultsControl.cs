@@ -1491,7 +1491,11 @@ namespace Agilent.TMFramework.ResultsVisualization
         /// </summary>
         public void ShowPrintPreviewDialog()
         {
+            // Mono's preview leaves its preview controller on the document, so a later Print
+            // would not reach the printer; the document's own controller is put back afterwards.
+            PrintController printController = this.m_currentPrintDocument.PrintController;
             if ( this.CanPrint && this.HaveValidPrinter() ) this.m_printPreviewDialog.ShowDialog();
+            this.m_currentPrintDocument.PrintController = printController;
         }
 
         /// <summary>
