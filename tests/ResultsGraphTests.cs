@@ -14,30 +14,28 @@ using Xunit;
 namespace Agilent.TMFramework.ResultsVisualization.Tests
 {
 	/// <summary>
-	/// Each graph fed from a results table viewer with records logged to the results capture. The
-	/// expected figures are worked out from the rows the graph is given: the rows of its viewer's
-	/// table marked for use.
+	/// Each graph fed from a results table viewer with records logged to the results capture (cleared
+	/// first). The expected figures are worked out from the rows the graph is given: the rows of its
+	/// viewer's table marked for use.
 	/// </summary>
 	public class ResultsGraphTests
 	{
-		/// <summary>Logs values around 10 with the limits 7 and 13 under a name of the test's own.</summary>
-		private static void LogValues(string name, int count)
+		/// <summary>Logs values around 10 with the limits 7 and 13.</summary>
+		private static void LogValues(int count)
 		{
 			for (int i = 0; i < count; i++)
-				Results.Log(name, 10 + ((i * 7) % 13 - 6) * 0.3, 7, 13);
+				Results.Log("Level", 10 + ((i * 7) % 13 - 6) * 0.3, 7, 13);
 		}
 
-		/// <summary>The rows of the table a graph takes: marked for use, with a number in Value.</summary>
-		private static List<DataRow> UsedRows(DataTable table, string name, int count)
+		/// <summary>The rows a graph takes, once the table has them all: those marked for use.</summary>
+		private static List<DataRow> UsedRows(DataTable table, int count)
 		{
+			if (table.Rows.Count != count)
+				return null;
 			List<DataRow> rows = new List<DataRow>();
-			int named = 0;
 			foreach (DataRow row in table.Rows)
-			{
-				if (Equals(row["Name"], name)) named++;
-				if ((bool)row["Use"] && row["Value"] is ResultField && !double.IsNaN(Number(row, "Value"))) rows.Add(row);
-			}
-			return named == count ? rows : null;
+				if ((bool)row["Use"]) rows.Add(row);
+			return rows;
 		}
 
 		private static double Number(DataRow row, string column)
@@ -67,29 +65,18 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				// The histogram reads from its own viewer, in its hidden table dialog.
 				histogram.ClearCapture();
 				histogram.StatisticsFormat = "R";
-				LogValues("Gain", 50);
+				LogValues(50);
 
 				HistogramGraph graph = (HistogramGraph)histogram.Controls.Find("m_histogramGraph", true)[0];
 				List<DataRow> rows = null;
-				Assert.True(TestHost.Pump(() => (rows = UsedRows(histogram.ResultsTableViewer.DataTable, "Gain", 50)) != null
+				Assert.True(TestHost.Pump(() => (rows = UsedRows(histogram.ResultsTableViewer.DataTable, 50)) != null
 					&& graph.Samples == rows.Count && histogram.Controls.Find("m_barRangeLabel", true)[0].Text != ResMgr.NotAvailableTag, 10000));
 
-				// The limits taken are the averages of the finite limits of the rows.
-				double sum = 0, squares = 0;
-				List<double> minimums = new List<double>(), maximums = new List<double>();
-				foreach (DataRow row in rows)
-				{
-					double value = Number(row, "Value");
-					sum += value;
-					squares += value * value;
-					double minimum = Number(row, "Limits.Minimum"), maximum = Number(row, "Limits.Maximum");
-					if (!double.IsNaN(minimum) && !double.IsInfinity(minimum)) minimums.Add(minimum);
-					if (!double.IsNaN(maximum) && !double.IsInfinity(maximum)) maximums.Add(maximum);
-				}
-				int n = rows.Count;
-				double mean = sum / n;
-				double deviation = Math.Sqrt((squares - sum * sum / n) / (n - 1));
-				double cpk = Math.Min(maximums.Average() - mean, mean - minimums.Average()) / (3 * deviation);
+				double[] values = rows.Select(row => Number(row, "Value")).ToArray();
+				double mean = values.Average();
+				double deviation = Math.Sqrt(values.Sum(value => (value - mean) * (value - mean)) / (values.Length - 1));
+				// Cpk: the distance from the mean to the nearer limit in three standard deviations.
+				double cpk = Math.Min(13 - mean, mean - 7) / (3 * deviation);
 
 				Assert.Equal(mean, Label(histogram, "m_meanLabel"), 9);
 				Assert.Equal(deviation, Label(histogram, "m_standardDeviationLabel"), 9);
@@ -99,8 +86,8 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				// Eleven buckets one standard deviation wide, centred on the mean; the end buckets
 				// also hold everything beyond them.
 				int[] buckets = new int[11];
-				foreach (DataRow row in rows)
-					buckets[Math.Max(0, Math.Min(10, (int)(5.5 + (Number(row, "Value") - mean) / deviation)))]++;
+				foreach (double value in values)
+					buckets[Math.Max(0, Math.Min(10, (int)(5.5 + (value - mean) / deviation)))]++;
 				Assert.Equal(buckets, graph.BarCounts);
 			}
 		}
@@ -115,15 +102,14 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				using (Form form = TestHost.Show(chart))
 				{
 					chart.ClearCapture();
-					LogValues("Level", 30);
+					LogValues(30);
 
 					List<DataRow> rows = null;
-					Assert.True(TestHost.Pump(() => (rows = UsedRows(viewer.DataTable, "Level", 30)) != null && Plotted(chart, 0).Count == rows.Count));
+					Assert.True(TestHost.Pump(() => (rows = UsedRows(viewer.DataTable, 30)) != null && Plotted(chart, 0).Count == rows.Count));
 
-					// Values and limits are plotted row by row; only the rows of this test are compared.
+					// Values and limits are plotted row by row.
 					for (int i = 0; i < rows.Count; i++)
 					{
-						if (!Equals(rows[i]["Name"], "Level")) continue;
 						Assert.Equal(Number(rows[i], "Value"), Plotted(chart, 0)[i]);
 						Assert.Equal(7, Plotted(chart, 1)[i]);
 						Assert.Equal(13, Plotted(chart, 2)[i]);
@@ -142,17 +128,15 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				using (Form form = TestHost.Show(report))
 				{
 					report.ClearCapture();
-					Results.Log("Drift", 12.5, 7, 13);
-					Results.Log("Drift", 20, 7, 13);
-					LogValues("Drift", 20);
+					Results.Log("Level", 20, 7, 13);
+					LogValues(20);
 
 					List<DataRow> rows = null;
-					Assert.True(TestHost.Pump(() => (rows = UsedRows(viewer.DataTable, "Drift", 22)) != null && Plotted(report, 0).Count == rows.Count));
+					Assert.True(TestHost.Pump(() => (rows = UsedRows(viewer.DataTable, 21)) != null && Plotted(report, 0).Count == rows.Count));
 
 					// The limits map to -1 and +1, the mid-point to 0; beyond them at most 1.99.
 					for (int i = 0; i < rows.Count; i++)
 					{
-						if (!Equals(rows[i]["Name"], "Drift")) continue;
 						Assert.Equal(Math.Min(1.99, (Number(rows[i], "Value") - 10) / 3), Plotted(report, 0)[i], 9);
 						Assert.Equal(-1, Plotted(report, 1)[i]);
 						Assert.Equal(1, Plotted(report, 2)[i]);
@@ -171,8 +155,8 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				chart.ResultsTableViewer = viewer;
 				using (Form form = TestHost.Show(chart))
 				{
-					LogValues("Level", 10);
-					Assert.True(TestHost.Pump(() => Plotted(chart, 0).Count >= 9));
+					LogValues(10);
+					Assert.True(TestHost.Pump(() => Plotted(chart, 0).Count >= 10));
 
 					string file = Path.Combine(Path.GetTempPath(), "graph-" + Guid.NewGuid().ToString("N") + ".png");
 					// The save dialog is modal: a timer types the file name into it and accepts it.
