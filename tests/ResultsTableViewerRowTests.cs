@@ -14,9 +14,7 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 	/// </summary>
 	public class ResultsTableViewerRowTests
 	{
-		// Shows a viewer holding one row per name/value pair, in this order. The rows are logged
-		// before the viewer shows: under Mono a first row added while the grid edits the Use cell
-		// of its empty table comes in unchecked.
+		// Shows a viewer holding one row per name/value pair, in this order.
 		private static Form ShowViewer(ResultsTableViewer viewer, params object[] rows)
 		{
 			Results.Listeners["ResultsTableListener"].ClearCapture();
