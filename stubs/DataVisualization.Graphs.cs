@@ -136,7 +136,8 @@ namespace Agilent.TMFramework.DataVisualization
 
 		/// <summary>
 		/// Draws an axis line at its intercept (held inside the plot area), a tick every
-		/// MajorTickSpacing from MinValue and a label every TicksPerLabel ticks.
+		/// MajorTickSpacing from MinValue (pixels apart on an axis that scales itself, whose span
+		/// the data sets) and a label every TicksPerLabel ticks.
 		/// </summary>
 		private void PaintAxis(Graphics g, Axis axis, bool horizontal)
 		{
@@ -161,7 +162,7 @@ namespace Agilent.TMFramework.DataVisualization
 					format.LineAlignment = StringAlignment.Center;
 				}
 
-				double step = axis.MajorTickSpacing;
+				double step = axis.AutomaticScaling ? axis.MajorTickSpacing * (axis.MaxValue - axis.MinValue) / (horizontal ? m_plot.Width : m_plot.Height) : axis.MajorTickSpacing;
 				int ticks = step > 0 ? (int)Math.Min(1000, Math.Floor((axis.MaxValue - axis.MinValue) / step + 1e-9)) : 0;
 				int perLabel = Math.Max(1, axis.TickLabels.TicksPerLabel);
 				for (int tick = 0; tick <= ticks; tick++)
