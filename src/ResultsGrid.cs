@@ -1615,6 +1615,17 @@ namespace Agilent.TMFramework.ResultsVisualization
             return InsertDataColumn(index, dataColumn);
         }
 
+        /// <summary>
+        /// Gives the grid its data anew after columns were put in: Mono binds the grid's columns,
+        /// and draws them, only when the grid gets its data (or the table a field).
+        /// </summary>
+        internal void BindColumns()
+        {
+            object dataSource = DataSource;
+            DataSource = null;
+            DataSource = dataSource;
+        }
+
         public bool CanRemoveColumn(int index)
         {
             if (ColumnCount == 0)

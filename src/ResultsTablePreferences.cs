@@ -77,12 +77,7 @@ namespace Agilent.TMFramework.ResultsVisualization
 					return;
 
 				grid.InsertColumn(index, name);
-
-				// Mono binds the grid's columns, and draws them, only when the grid gets its data
-				// (or the table a field), so it is given its data anew.
-				object dataSource = grid.DataSource;
-				grid.DataSource = null;
-				grid.DataSource = dataSource;
+				grid.BindColumns();
 			}
 		}
 

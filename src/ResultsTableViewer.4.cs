@@ -1271,16 +1271,6 @@ namespace Agilent.TMFramework.ResultsVisualization
 		}
 
 		/// <summary>
-		/// Gives the grid its data anew after columns were put in: Mono binds the grid's columns,
-		/// and draws them, only when the grid gets its data (or the table a field).
-		/// </summary>
-		private void BindColumns()
-		{
-			m_resultsGrid.DataSource = null;
-			m_resultsGrid.DataSource = m_dataView;
-		}
-
-		/// <summary>
 		/// Gets the preference of a column as the column stands now: a new one when it has none.
 		/// The grid takes it when it is put back into the preferences.
 		/// </summary>
@@ -1360,7 +1350,7 @@ namespace Agilent.TMFramework.ResultsVisualization
 				return;
 
 			index = m_resultsGrid.ExpandColumn(index);
-			BindColumns();
+			m_resultsGrid.BindColumns();
 			SelectColumn(index);
 		}
 
@@ -1371,7 +1361,7 @@ namespace Agilent.TMFramework.ResultsVisualization
 				return;
 
 			index = m_resultsGrid.CollapseColumn(index);
-			BindColumns();
+			m_resultsGrid.BindColumns();
 			SelectColumn(index);
 		}
 
