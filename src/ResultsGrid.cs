@@ -1291,7 +1291,7 @@ namespace Agilent.TMFramework.ResultsVisualization
 
         /// <summary>
         /// Returns the formatted values of every column except column 0, or null when the row is
-        /// filtered out by useOnly or when there are fewer than three columns. Text longer than
+        /// filtered out by useOnly or when there is no column besides column 0. Text longer than
         /// maxLength is cut to exactly maxLength characters ending in "...". For example, maxLength
         /// 10 keeps 7 characters and adds "...".
         /// </summary>
@@ -1309,7 +1309,7 @@ namespace Agilent.TMFramework.ResultsVisualization
             try
             {
                 int valueCount = ColumnCount - 1;
-                if (valueCount <= 1)
+                if (valueCount < 1)
                     return null;
 
                 bool used = true;

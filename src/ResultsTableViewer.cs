@@ -497,10 +497,8 @@ namespace Agilent.TMFramework.ResultsVisualization
                     }
                 }
 
-                // This compares the key exactly as written, so a configured "visible" would be
-                // mapped to Visible and still applied; only the exact spellings "Visible" and
-                // "Enabled" are skipped.
-                if(itemName == "Visible" || itemName == "Enabled")
+                // The property the key maps to is compared, so "visible" and "Visible" are both skipped.
+                if(prop.Name == "Visible" || prop.Name == "Enabled")
                 { 
                     continue;  // Don't give these the initial settings.
                 }

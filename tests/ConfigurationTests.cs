@@ -17,7 +17,8 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 					Results.Log("Power", 2.5);
 					ResultsTablePreference name = viewer.Preferences["Name"];
 					return string.Join("|", viewer.CaptionText, viewer.MaximumSort.ToString(), name.Caption, name.Visible.ToString(),
-						viewer.ResultsGrid.FindColumnIndex("Name").ToString(), (viewer.ResultsGrid.FindColumnIndex("Value") >= 0).ToString());
+						viewer.ResultsGrid.FindColumnIndex("Name").ToString(), (viewer.ResultsGrid.FindColumnIndex("Value") >= 0).ToString(),
+						viewer.Visible.ToString(), viewer.Enabled.ToString());
 				}
 			}
 		}
@@ -32,7 +33,7 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 			try
 			{
 				ConfiguredViewer probe = (ConfiguredViewer)domain.CreateInstanceAndUnwrap(typeof(ConfiguredViewer).Assembly.FullName, typeof(ConfiguredViewer).FullName);
-				Assert.Equal("Line 4 Results|3|Measurement|False|-1|True", probe.Describe());
+				Assert.Equal("Line 4 Results|3|Measurement|False|-1|True|True|True", probe.Describe());
 			}
 			finally
 			{
