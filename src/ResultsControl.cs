@@ -1007,7 +1007,7 @@ namespace Agilent.TMFramework.ResultsVisualization
             if ( this.m_updateThread != null && this.m_updateThread.IsAlive ) return;
             lock( this )
             {
-                this.m_updateThread = new System.Threading.Thread(new System.Threading.ThreadStart(ThreadedUpdate));
+                this.m_updateThread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(ThreadedUpdate));
                 // Named after the caption so the worker can be told apart among threads of several
                 // controls.
                 this.m_updateThread.Name = this.m_caption;
@@ -1017,7 +1017,7 @@ namespace Agilent.TMFramework.ResultsVisualization
                 this.m_updateThread.IsBackground = true;
                 try
                 {
-                    m_updateThread.Start();
+                    m_updateThread.Start(this.m_updateVersion);
                 }
                 catch ( System.Exception ) //OK: Thread start may fail due to a thread attempting to start may not be aborted
                 {
@@ -1028,12 +1028,13 @@ namespace Agilent.TMFramework.ResultsVisualization
         /// <summary>
         /// This is the background thread's method.
         /// </summary>
-        private void ThreadedUpdate()
+        private void ThreadedUpdate(object version)
         {
-            // The version is captured once at start; every later step compares it with
-            // m_updateVersion, so a Clear or table change that bumps the version makes this loop
-            // stop on its next check and lets a fresh thread start from row -1.
-            int currentVersion = this.m_updateVersion;
+            // The version is the one current when the thread was started, not when it began to
+            // run; every later step compares it with m_updateVersion, so a Clear or table change
+            // that bumps the version makes this loop stop on its next check and lets a fresh
+            // thread start from row -1.
+            int currentVersion = (int)version;
             int lastRow = 0;
             // Resumes after the last row handed out, so suspending and resuming continues where it
             // stopped instead of replaying rows; Clear resets this to -1 so the next pass starts
@@ -1053,8 +1054,13 @@ namespace Agilent.TMFramework.ResultsVisualization
                     ++row;
                     this.SafeOnUpdateResult(currentVersion, row);
                     // Recorded only after the row was raised, so a thread that leaves mid-way
-                    // resumes at the row after the last one delivered.
-                    this.m_lastProcessedRow = row;
+                    // resumes at the row after the last one delivered; and only for the current
+                    // version, under the lock Clear resets it in, so a superseded thread cannot
+                    // move the position of the one that replaced it.
+                    lock( this )
+                    {
+                        if ( currentVersion == this.m_updateVersion ) this.m_lastProcessedRow = row;
+                    }
                 }
                 else
                 {

@@ -162,7 +162,8 @@ namespace Agilent.TMFramework.DataVisualization
 					format.LineAlignment = StringAlignment.Center;
 				}
 
-				double step = axis.AutomaticScaling ? axis.MajorTickSpacing * (axis.MaxValue - axis.MinValue) / (horizontal ? m_plot.Width : m_plot.Height) : axis.MajorTickSpacing;
+				// Divided before multiplied, so that a span near double.MaxValue does not overflow.
+				double step = axis.AutomaticScaling ? (axis.MaxValue - axis.MinValue) / (horizontal ? m_plot.Width : m_plot.Height) * axis.MajorTickSpacing : axis.MajorTickSpacing;
 				int ticks = step > 0 ? (int)Math.Min(1000, Math.Floor((axis.MaxValue - axis.MinValue) / step + 1e-9)) : 0;
 				int perLabel = Math.Max(1, axis.TickLabels.TicksPerLabel);
 				for (int tick = 0; tick <= ticks; tick++)
@@ -308,8 +309,10 @@ namespace Agilent.TMFramework.DataVisualization
 		}
 
 		/// <summary>
-		/// Sets the y range to the finite values held, widened by YAxis.AutoScaleMargin percent of
-		/// the span on each side. A single value gets a range around it; no values leaves the range.
+		/// Sets the y range to the values held that can be charted, widened by YAxis.AutoScaleMargin
+		/// percent of the span on each side; NaN, infinities and values at or beyond a tenth of
+		/// double.MaxValue either way (where the results controls clamp what is off the chart) are
+		/// left out. A single value gets a range around it; no values leaves the range.
 		/// </summary>
 		public void AutoScaleY()
 		{
@@ -319,7 +322,7 @@ namespace Agilent.TMFramework.DataVisualization
 			{
 				foreach (double value in trace.m_values)
 				{
-					if (!double.IsNaN(value) && !double.IsInfinity(value))
+					if (Math.Abs(value) < c_chartable)
 					{
 						min = Math.Min(min, value);
 						max = Math.Max(max, value);
@@ -368,5 +371,9 @@ namespace Agilent.TMFramework.DataVisualization
 		}
 
 		private readonly TraceCollection<StripChartTrace> m_traces;
+		/// <summary>
+		/// A tenth of double.MaxValue: the bound the results controls clamp off-chart values to.
+		/// </summary>
+		private const double c_chartable = 1.7976931348623158e+307;
 	}
 }

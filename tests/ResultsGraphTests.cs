@@ -119,6 +119,28 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 		}
 
 		[Fact]
+		public void LimitChartPlotsEachRowOnceAfterTwoPropertyChanges()
+		{
+			using (ResultsTableViewer viewer = new ResultsTableViewer())
+			using (ResultsLimitChart chart = new ResultsLimitChart())
+			{
+				chart.ResultsTableViewer = viewer;
+				using (Form form = TestHost.Show(chart))
+				{
+					chart.ClearCapture();
+					LogValues(9);
+					Assert.True(TestHost.Pump(() => Plotted(chart, 0).Count == 9));
+
+					// Each change clears the chart and has the rows delivered anew, once.
+					chart.SampleWindowSize = 40;
+					chart.LimitLinesVisible = false;
+					TestHost.Pump(() => false, 2000);
+					Assert.Equal(9, Plotted(chart, 0).Count);
+				}
+			}
+		}
+
+		[Fact]
 		public void ProgressReportPlotsEachValueBetweenItsLimits()
 		{
 			using (ResultsTableViewer viewer = new ResultsTableViewer())
