@@ -1616,8 +1616,10 @@ namespace Agilent.TMFramework.ResultsVisualization
         }
 
         /// <summary>
-        /// Gives the grid its data anew after columns were put in: Mono binds the grid's columns,
-        /// and draws them, only when the grid gets its data (or the table a field).
+        /// Gives the grid its data anew after columns were put in or taken out, or the rows sorted:
+        /// Mono binds the grid's columns, and draws them, only when the grid gets its data (or the
+        /// table a field), and after a sort it neither ends the edit of the current cell nor draws
+        /// the rows anew.
         /// </summary>
         internal void BindColumns()
         {
@@ -1653,7 +1655,11 @@ namespace Agilent.TMFramework.ResultsVisualization
                     style.HeaderTextChanged -= new EventHandler(Column_HeaderTextChanged);
                 }
 
+                // The edit of the current cell ends while its column is still there, and the grid
+                // gets its data anew, so that Mono draws the columns that are left.
+                EndEdit(m_activeColumnStyles[CurrentCell.ColumnNumber], CurrentCell.RowNumber, true);
                 m_activeColumnStyles.RemoveAt(index);
+                BindColumns();
 
                 if (index == m_currentColumn.Index)
                     m_currentColumn.Index = -1;
@@ -1665,8 +1671,8 @@ namespace Agilent.TMFramework.ResultsVisualization
 
         /// <summary>
         /// Bool columns become check boxes. All other columns become read-only text with a custom
-        /// result format when the data column has none. A location of -1 appends. Returns the
-        /// position used, or -1 on failure.
+        /// result format when the data column has none. A location of -1 appends. A column already
+        /// shown is left where it is. Returns the position used, or -1 on failure.
         /// </summary>
         private int InsertDataColumn(int location, ResultsDataColumn dataColumn)
         {
@@ -1675,6 +1681,10 @@ namespace Agilent.TMFramework.ResultsVisualization
 
             try
             {
+                int shownIndex = FindColumnIndex(dataColumn.ColumnName);
+                if (shownIndex != -1)
+                    return shownIndex;
+
                 int width = dataColumn.Width;
                 DataGridColumnStyle style = null;
 
@@ -1767,7 +1777,8 @@ namespace Agilent.TMFramework.ResultsVisualization
         }
 
         /// <summary>
-        /// Replaces the column with its child columns at the same place, in data-table order.
+        /// Replaces the column with its child columns at the same place, in data-table order; a
+        /// child already shown stays where it is and the children after it follow it.
         /// Returns the index of the first child, or -1 when there are no children.
         /// </summary>
         public int ExpandColumn(int index)
@@ -1792,7 +1803,7 @@ namespace Agilent.TMFramework.ResultsVisualization
                         if (firstChild == null)
                             RemoveColumn(FindColumnIndex(name));
 
-                        InsertColumn(index, child.ColumnName);
+                        index = InsertColumn(index, child.ColumnName);
 
                         if (firstChild == null)
                             firstChild = child;
@@ -1969,6 +1980,7 @@ namespace Agilent.TMFramework.ResultsVisualization
                 // Time ascending breaks ties. For example, a descending sort on a column named
                 // Freq gives "Freq DESC, Time ASC".
                 m_dataView.Sort = string.Format("{0} {1}, {2} {3}", columnName, direction, c_timeColumn, c_ascending);
+                BindColumns();
             }
             finally
             {
@@ -2630,7 +2642,10 @@ namespace Agilent.TMFramework.ResultsVisualization
                     return;
                 }
 
+                // Any other press keeps the selection for the row menu: Mono's grid clears it on
+                // any press on a cell.
                 base.ContextMenu = m_contextMenu;
+                return;
             }
             else
             {

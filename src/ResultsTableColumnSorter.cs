@@ -301,6 +301,9 @@ namespace Agilent.TMFramework.ResultsVisualization
                     m_dataView.Sort = fullSortString.Substring(1);
                 }
 
+                // Mono shows the sorted rows only once the grid gets its data anew.
+                m_grid.BindColumns();
+
                 // Restore the old cursor after the sort.
                 Cursor.Current = oldCursor;
             }

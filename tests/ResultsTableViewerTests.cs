@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Agilent.TMFramework.ResultsManagement;
@@ -75,8 +76,12 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				Assert.Equal(shown, Columns(grid));
 				Assert.Equal("Limits", viewer.CurrentColumnName);
 
+				// The current cell is in the column removed; the grid then paints with its rows.
+				grid.CurrentCell = new DataGridCell(0, grid.FindColumnIndex("Limits"));
 				Item(viewer, ResMgr.ContextMenuRemoveColumnTitle).PerformClick();
 				Assert.Equal(shown.Replace(",Limits", ""), Columns(grid));
+				grid.DrawToBitmap(new Bitmap(grid.Width, grid.Height), grid.ClientRectangle);
+				Assert.NotNull(grid.DataSource);
 			}
 		}
 
@@ -172,6 +177,11 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 
 				Assert.Equal(shown.Replace("Use,", "Use,Limits.Minimum,").Replace(",Name", ""), Columns(grid));
 				Assert.False(viewer.Preferences["Name"].Visible);
+
+				// Limits.Minimum stays where it is, once, and its siblings follow it.
+				Select(grid, "Limits");
+				Item(viewer, ResMgr.ContextMenuExpandColumnTitle).PerformClick();
+				Assert.Equal("Use,Limits.Minimum,Limits.Maximum,Limits.Judgment,Time,Value", Columns(grid));
 			}
 		}
 
