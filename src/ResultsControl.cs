@@ -1492,8 +1492,11 @@ namespace Agilent.TMFramework.ResultsVisualization
         public void ShowPrintPreviewDialog()
         {
             // Mono's preview leaves its preview controller on the document, so a later Print
-            // would not reach the printer; the document's own controller is put back afterwards.
+            // would not reach the printer, and Mono's print dialog leaves its status-dialog
+            // controller, which a preview would print through; the preview starts from none and
+            // the document's own controller is put back afterwards.
             PrintController printController = this.m_currentPrintDocument.PrintController;
+            this.m_currentPrintDocument.PrintController = null;
             if ( this.CanPrint && this.HaveValidPrinter() ) this.m_printPreviewDialog.ShowDialog();
             this.m_currentPrintDocument.PrintController = printController;
         }

@@ -208,7 +208,7 @@ namespace Agilent.TMFramework.ResultsVisualization
                     // Page ranges map to fixed row blocks. For example, pages 2 to 3 at 46 rows
                     // per page start at row 46, and the end is capped at RowCount - 1.
                     m_row = (m_page-1) * m_rowsPerPage;
-                    m_lastRow = doc.PrinterSettings.ToPage * m_rowsPerPage;
+                    m_lastRow = doc.PrinterSettings.ToPage * m_rowsPerPage - 1;
                     if (m_lastRow >= m_owner.RowCount)
                         m_lastRow = m_owner.RowCount - 1;
                 }
@@ -269,7 +269,7 @@ namespace Agilent.TMFramework.ResultsVisualization
                     return true;
 
                     m_pageRow++;
-                    if (m_pageRow > m_rowsPerPage)
+                    if (m_pageRow >= m_rowsPerPage)
 						{
 						m_page++;
 						m_pageRow = 0;
@@ -2242,9 +2242,14 @@ namespace Agilent.TMFramework.ResultsVisualization
             if (m_activeColumnStyles.Count <= 0)
                 return;
 
+            // Mono's preview and print dialogs each leave their controller on the document; the
+            // preview starts from none, and the document's own controller is put back afterwards.
+            PrintController printController = m_printDocument.PrintController;
+            m_printDocument.PrintController = null;
             m_printPages = new PrintingPages(this);
             m_printPreviewDialog.ShowDialog(this);
             m_printPages = null;
+            m_printDocument.PrintController = printController;
         }
 
         internal void ShowPrintDialog()
@@ -2347,8 +2352,8 @@ namespace Agilent.TMFramework.ResultsVisualization
             string footer = string.Format(ResMgr.ResultTablePrintPageFooter, pageNumber, firstRow + 1, m_printPages.CurrentRow);
             e.Graphics.DrawString(footer, Font, ForeBrush, footerBounds, format);
 
-            // More pages follow only while rows remain before the last printable row.
-            e.HasMorePages = m_printPages.CurrentRow < m_printPages.LastRow;
+            // More pages follow while rows up to the last printable row remain.
+            e.HasMorePages = m_printPages.CurrentRow <= m_printPages.LastRow;
         }
 
         private void DrawCenterText(Graphics graphics, string text, Font font, Brush brush, Rectangle rectangle, StringFormat format)

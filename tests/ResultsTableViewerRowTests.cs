@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -155,6 +157,54 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				Assert.Equal(2, lines.Length);
 				Assert.Equal(new[] { "B", "2" }, lines[0].Split('\t').Skip(1).ToArray());
 				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void PrintsEveryRowOnAsManyPagesAsItCountsAndAPageRangeFromItsFirstRow()
+		{
+			ResultsTableViewer viewer = new ResultsTableViewer();
+			using (ShowViewer(viewer, "Power", 0))
+			{
+				ResultsGrid grid = viewer.ResultsGrid;
+				BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+				PrintDocument document = (PrintDocument)typeof(ResultsGrid).GetField("m_printDocument", flags).GetValue(grid);
+				FieldInfo layout = typeof(ResultsGrid).GetField("m_printPages", flags);
+				Func<string, object> pages = name => layout.FieldType.InvokeMember(name,
+					flags | BindingFlags.Public | BindingFlags.GetField | BindingFlags.GetProperty, null, layout.GetValue(grid), null);
+				document.PrintController = new BitmapPrintController();
+				// Mono's page settings answer only for an installed printer: one is made up for the document.
+				Type services = typeof(PrinterSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix");
+				((Hashtable)services.GetField("installed_printers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))["Test"] = null;
+				typeof(PrinterSettings).GetField("printer_name", flags).SetValue(document.PrinterSettings, "Test");
+				document.Print();
+				int perPage = (int)pages("m_rowsPerPage");
+				for (int i = 1; i <= 2 * perPage; i++)
+					Results.Log("Power", i);
+				Assert.True(TestHost.Pump(() => grid.RowCount == 2 * perPage + 1));
+
+				// Each page's first row and the row after its last.
+				string printed = "";
+				document.QueryPageSettings += delegate { printed += " " + pages("CurrentRow") + "-"; };
+				document.PrintPage += delegate { printed += pages("CurrentRow"); };
+				document.Print();
+				Assert.Equal(3, pages("PageCount"));
+				Assert.Equal(string.Format(" 0-{0} {0}-{1} {1}-{2}", perPage, 2 * perPage, 2 * perPage + 1), printed);
+
+				printed = "";
+				document.PrinterSettings.PrintRange = PrintRange.SomePages;
+				document.PrinterSettings.FromPage = document.PrinterSettings.ToPage = 2;
+				document.Print();
+				Assert.Equal(string.Format(" {0}-{1}", perPage, 2 * perPage), printed);
+			}
+		}
+
+		// Prints each page onto a bitmap, so that nothing reaches a printer.
+		private class BitmapPrintController : PrintController
+		{
+			public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+			{
+				return Graphics.FromImage(new Bitmap(e.PageBounds.Width, e.PageBounds.Height));
 			}
 		}
 	}
