@@ -93,7 +93,7 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 		}
 
 		[Fact]
-		public void LimitChartPlotsEachValueWithItsLimits()
+		public void LimitChartPlotsEachValueWithItsLimitsOnceAfterPropertyChanges()
 		{
 			using (ResultsTableViewer viewer = new ResultsTableViewer())
 			using (ResultsLimitChart chart = new ResultsLimitChart())
@@ -114,28 +114,12 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 						Assert.Equal(7, Plotted(chart, 1)[i]);
 						Assert.Equal(13, Plotted(chart, 2)[i]);
 					}
-				}
-			}
-		}
-
-		[Fact]
-		public void LimitChartPlotsEachRowOnceAfterTwoPropertyChanges()
-		{
-			using (ResultsTableViewer viewer = new ResultsTableViewer())
-			using (ResultsLimitChart chart = new ResultsLimitChart())
-			{
-				chart.ResultsTableViewer = viewer;
-				using (Form form = TestHost.Show(chart))
-				{
-					chart.ClearCapture();
-					LogValues(9);
-					Assert.True(TestHost.Pump(() => Plotted(chart, 0).Count == 9));
 
 					// Each change clears the chart and has the rows delivered anew, once.
 					chart.SampleWindowSize = 40;
 					chart.LimitLinesVisible = false;
 					TestHost.Pump(() => false, 2000);
-					Assert.Equal(9, Plotted(chart, 0).Count);
+					Assert.Equal(rows.Count, Plotted(chart, 0).Count);
 				}
 			}
 		}
