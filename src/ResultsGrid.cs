@@ -1877,6 +1877,8 @@ namespace Agilent.TMFramework.ResultsVisualization
                 if (parent == null)
                     return -1;
 
+                // The edit of the current cell ends before the parent moves the columns after it.
+                EndEdit(m_activeColumnStyles[CurrentCell.ColumnNumber], CurrentCell.RowNumber, true);
                 InsertColumn(index, parent.ColumnName);
 
                 foreach (ResultsDataColumn sibling in m_dataColumns)

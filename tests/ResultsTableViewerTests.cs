@@ -72,8 +72,13 @@ namespace Agilent.TMFramework.ResultsVisualization.Tests
 				Assert.Equal(shown.Replace("Limits", "Limits.Minimum,Limits.Maximum,Limits.Judgment"), Columns(grid));
 				Assert.Equal("Limits.Minimum", viewer.CurrentColumnName);
 
+				// The edit box of the current cell, in a column that collapse takes away, goes too.
+				grid.CurrentCell = new DataGridCell(0, grid.FindColumnIndex("Limits.Maximum"));
+				TextBox editBox = ((DataGridTextBoxColumn)grid.FindColumn("Limits.Maximum")).TextBox;
+				Assert.True(editBox.Visible);
 				Item(viewer, ResMgr.ContextMenuCollapseColumnTitle).PerformClick();
 				Assert.Equal(shown, Columns(grid));
+				Assert.False(editBox.Visible);
 				Assert.Equal("Limits", viewer.CurrentColumnName);
 
 				// The current cell is in the column removed; the grid then paints with its rows.
