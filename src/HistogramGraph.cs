@@ -753,7 +753,7 @@ namespace Agilent.TMFramework.ResultsVisualization {
             if (this.IsExtreme(barRange)) {
                 return;
             }
-            if (barCounts == null) {
+            if (barCounts == null || barCounts.Length == 0) {
                 return;
             }
 
