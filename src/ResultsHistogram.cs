@@ -97,6 +97,11 @@ namespace Agilent.TMFramework.ResultsVisualization
 		{
 			if( disposing )
 			{
+				if( m_secondPassStatistics != null )
+				{
+					m_secondPassStatistics.Abort();
+					m_secondPassStatistics = null;
+				}
 				if(components != null)
 				{
 					components.Dispose();
