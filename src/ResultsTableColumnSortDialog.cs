@@ -44,23 +44,18 @@ namespace Agilent.TMFramework.ResultsVisualization
 			// same index.
 			for (int i = 0; i < selected.Length; i++)
 			{
-				try
-				{
-					ResultsTableSortPicker p = new ResultsTableSortPicker(columnNames,
-						selected[i], ascending[i]);
-					p.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-					p.Location = new Point(0, lastTop);
-					p.Size = new Size(m_optionsPanel.Width, p.Height);
-					p.TabIndex = i;
-					lastTop = p.Top + p.Height;
-					if (i == 0)
-						p.CaptionText = ResMgr.SortByLabel;
-					else
-						p.CaptionText = ResMgr.NthSortByLabel;
-					m_pickers[i] = p;
-				}
-				catch 
-				{}
+				ResultsTableSortPicker p = new ResultsTableSortPicker(columnNames,
+					selected[i], ascending[i]);
+				p.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+				p.Location = new Point(0, lastTop);
+				p.Size = new Size(m_optionsPanel.Width, p.Height);
+				p.TabIndex = i;
+				lastTop = p.Top + p.Height;
+				if (i == 0)
+					p.CaptionText = ResMgr.SortByLabel;
+				else
+					p.CaptionText = ResMgr.NthSortByLabel;
+				m_pickers[i] = p;
 			}
 			m_optionsPanel.Controls.AddRange(m_pickers);
 			// Leaves three button heights below the last picker; with three 30 px pickers from top
