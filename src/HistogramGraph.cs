@@ -758,9 +758,6 @@ namespace Agilent.TMFramework.ResultsVisualization {
             }
 
             int numBars = barCounts.Length;
-            if (numBars == 0) {
-                numBars = 1;
-            }
 
             // Bar width is in whole pixels of plot area per bar: 330 pixels for 11 bars gives 30.
             m_histogramBarsTrace.FillBarStyle.Width = m_xyGraph.PlotArea.Size.Width / numBars;
