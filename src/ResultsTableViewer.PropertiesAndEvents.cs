@@ -873,11 +873,9 @@ namespace Agilent.TMFramework.ResultsVisualization
 			get {return m_sorter.Maximum;}
 			set
 			{
-				// The upper bound reuses c_printPreviewToolBarButton, so the largest accepted
-				// MaximumSort equals whatever value that constant holds; changing the constant
-				// also moves this limit. Values below 1 are rejected before any comparison with
-				// the current sorter.
-				if (value < 1 || value > c_printPreviewToolBarButton)
+				// The range 1 to 10 is the one ResultsTableColumnSorter accepts. Values out of it
+				// are rejected before any comparison with the current sorter.
+				if (value < 1 || value > 10)
 					throw new ArgumentOutOfRangeException("MaximumSort", ResMgr.MaximumSortOutOfRange);
 				// Setting the same value again neither rebuilds the sorter nor raises
 				// MaximumSortChanged.
